@@ -20,7 +20,7 @@ public class MGE_rocketExplosionOnContact : MonoBehaviour
 
     public virtual void OnCollisionEnter(Collision collision)
     {
-        var explosionInstance = (GameObject)Instantiate(createThis, transform.position, transform.rotation);
+        var explosionInstance = Instantiate(createThis, transform.position, transform.rotation);
         // Keeps the explosion unparented, so destroying the rocket does not take the effect with
         // it.
         explosionInstance.transform.parent = null;
